@@ -708,7 +708,7 @@ namespace RU.Selreto.Fenleto.Pcsc {
 		/// cached. Use it to match raw codes from a reader; the constant name alone does not give
 		/// the number.
 		/// </summary>
-		public int Value {
+		public unsafe int Value {
 			[Register ("getValue", "()I", "")]
 			get {
 				// A nonvirtual call is enough because the class is sealed and the Java getter
