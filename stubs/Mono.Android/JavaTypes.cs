@@ -174,7 +174,7 @@ namespace Android.Runtime
 			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
 			Type? invoker = null;
 			if (!string.IsNullOrEmpty (reg?.Connector))
-				invoker = type.Assembly.GetType (reg.Connector!) ?? Type.GetType (reg.Connector!);
+				invoker = type.Assembly.GetType (reg.Connector!.Replace ('/', '+')) ?? Type.GetType (reg.Connector!.Replace ('/', '+'));
 			invoker ??= type.Assembly.GetType (type.FullName + "Invoker");
 			if (invoker == null)
 				throw new InvalidOperationException ("No Invoker type for " + type.FullName);

@@ -1,0 +1,53 @@
+// Stand-in (stubs/Xamarin.Protobuf.Lite): binding of com.google.protobuf from Debian's libprotobuf-java; not the Xamarin.Protobuf.Lite package.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Xamarin.Protobuf.Lite {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.protobuf']/class[@name='ExtensionRegistryLite']"
+	[global::Android.Runtime.Register ("com/google/protobuf/ExtensionRegistryLite", DoNotGenerateAcw=true)]
+	public partial class ExtensionRegistryLite : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/protobuf/ExtensionRegistryLite", typeof (ExtensionRegistryLite));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ExtensionRegistryLite (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.protobuf']/class[@name='ExtensionRegistryLite']/method[@name='getEmptyRegistry' and count(parameter)=0]"
+		public static unsafe global::Xamarin.Protobuf.Lite.ExtensionRegistryLite? EmptyRegistry {
+			[Register ("getEmptyRegistry", "()Lcom/google/protobuf/ExtensionRegistryLite;", "")]
+			get {
+				const string __id = "getEmptyRegistry.()Lcom/google/protobuf/ExtensionRegistryLite;";
+				try {
+					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Protobuf.Lite.ExtensionRegistryLite> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+	}
+}
