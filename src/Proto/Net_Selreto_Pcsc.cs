@@ -222,7 +222,7 @@ namespace RU.Selreto.Proto {
 
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall']/class[@name='GetAttribCall']/class[@name='Builder']/method[@name='getAttributeId' and count(parameter)=0]"
-				public int AttributeId {
+				public unsafe int AttributeId {
 					[Register ("getAttributeId", "()I", "")]
 					get {
 						// Key the members cache uses to find the Java method: the method name, a
@@ -237,7 +237,7 @@ namespace RU.Selreto.Proto {
 				}
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall']/class[@name='GetAttribCall']/class[@name='Builder']/method[@name='getCard' and count(parameter)=0]"
-				public int Card {
+				public unsafe int Card {
 					[Register ("getCard", "()I", "")]
 					get {
 						const string __id = "getCard.()I";
@@ -248,7 +248,7 @@ namespace RU.Selreto.Proto {
 				}
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall']/class[@name='GetAttribCall']/class[@name='Builder']/method[@name='hasAttributeId' and count(parameter)=0]"
-				public bool HasAttributeId {
+				public unsafe bool HasAttributeId {
 					[Register ("hasAttributeId", "()Z", "")]
 					get {
 						const string __id = "hasAttributeId.()Z";
@@ -301,7 +301,7 @@ namespace RU.Selreto.Proto {
 			public const int AttributeidFieldNumber = (int) 2;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall']/class[@name='GetAttribCall']/method[@name='getAttributeId' and count(parameter)=0]"
-			public int AttributeId {
+			public unsafe int AttributeId {
 				// Field number 2 (AttributeidFieldNumber); sent as a varint, its tag byte is (2 <<
 				// 3) | 0 = 0x10. Gives the default when the field is unset; see HasAttributeId.
 				[Register ("getAttributeId", "()I", "")]
@@ -318,7 +318,7 @@ namespace RU.Selreto.Proto {
 			public const int CardFieldNumber = (int) 1;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall']/class[@name='GetAttribCall']/method[@name='getCard' and count(parameter)=0]"
-			public int Card {
+			public unsafe int Card {
 				// Field number 1 (CardFieldNumber); sent as a varint, its tag byte is (1 << 3) | 0
 				// = 0x08. Gives the default when the field is unset; see HasCard.
 				[Register ("getCard", "()I", "")]
@@ -344,7 +344,7 @@ namespace RU.Selreto.Proto {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall']/class[@name='GetAttribCall']/method[@name='hasAttributeId' and count(parameter)=0]"
-			public bool HasAttributeId {
+			public unsafe bool HasAttributeId {
 				[Register ("hasAttributeId", "()Z", "")]
 				get {
 					const string __id = "hasAttributeId.()Z";
@@ -357,7 +357,7 @@ namespace RU.Selreto.Proto {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall']/class[@name='GetAttribCall']/method[@name='hasCard' and count(parameter)=0]"
-			public bool HasCard {
+			public unsafe bool HasCard {
 				[Register ("hasCard", "()Z", "")]
 				get {
 					const string __id = "hasCard.()Z";

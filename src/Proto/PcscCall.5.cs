@@ -37,7 +37,7 @@ namespace RU.Selreto.Proto {
 			{
 			}
 
-			public int Card {
+			public unsafe int Card {
 				// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall.EndTransactionCall']/method[@name='getCard' and count(parameter)=0]"
 				[Register ("getCard", "()I", "")]
 				get {
@@ -57,7 +57,7 @@ namespace RU.Selreto.Proto {
 				}
 			}
 
-			public int Disposition {
+			public unsafe int Disposition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall.EndTransactionCall']/method[@name='getDisposition' and count(parameter)=0]"
 				[Register ("getDisposition", "()I", "")]
 				get {
@@ -67,7 +67,7 @@ namespace RU.Selreto.Proto {
 				}
 			}
 
-			public bool HasCard {
+			public unsafe bool HasCard {
 				// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall.EndTransactionCall']/method[@name='hasCard' and count(parameter)=0]"
 				[Register ("hasCard", "()Z", "")]
 				get {
@@ -76,7 +76,7 @@ namespace RU.Selreto.Proto {
 				}
 			}
 
-			public bool HasDisposition {
+			public unsafe bool HasDisposition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall.EndTransactionCall']/method[@name='hasDisposition' and count(parameter)=0]"
 				[Register ("hasDisposition", "()Z", "")]
 				get {
@@ -419,7 +419,7 @@ namespace RU.Selreto.Proto {
 				/// Builder getters read the value being built and follow the same zero-when-unset
 				/// rule as the message.
 				/// </summary>
-				public int Card {
+				public unsafe int Card {
 					// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall.EndTransactionCall.Builder']/method[@name='getCard' and count(parameter)=0]"
 					[Register ("getCard", "()I", "")]
 					get {
@@ -427,7 +427,7 @@ namespace RU.Selreto.Proto {
 					}
 				}
 
-				public int Disposition {
+				public unsafe int Disposition {
 					// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall.EndTransactionCall.Builder']/method[@name='getDisposition' and count(parameter)=0]"
 					[Register ("getDisposition", "()I", "")]
 					get {
@@ -435,7 +435,7 @@ namespace RU.Selreto.Proto {
 					}
 				}
 
-				public bool HasCard {
+				public unsafe bool HasCard {
 					// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall.EndTransactionCall.Builder']/method[@name='hasCard' and count(parameter)=0]"
 					[Register ("hasCard", "()Z", "")]
 					get {
@@ -443,7 +443,7 @@ namespace RU.Selreto.Proto {
 					}
 				}
 
-				public bool HasDisposition {
+				public unsafe bool HasDisposition {
 					// Metadata.xml XPath method reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall.EndTransactionCall.Builder']/method[@name='hasDisposition' and count(parameter)=0]"
 					[Register ("hasDisposition", "()Z", "")]
 					get {

@@ -5,10 +5,8 @@ using Java.Interop;
 
 namespace RU.Selreto.Proto;
 
-[global::Android.Runtime.Register("ru/selreto/proto/PcscCall", DoNotGenerateAcw=true)]
 public sealed partial class PcscCall : global::Java.Lang.Object
 {
-  [global::Android.Runtime.Register("ru/selreto/proto/PcscCall$SaveKeyCall", DoNotGenerateAcw=true)]
   public sealed partial class SaveKeyCall : global::Xamarin.Protobuf.Lite.GeneratedMessageLite, global::RU.Selreto.Proto.PcscCall.ISaveKeyCallOrBuilder, IMessageLiteOrBuilder
   {
     

@@ -6,7 +6,6 @@ namespace RU.Selreto.Proto;
 
 public sealed partial class PcscCall
 {
-    [global::Android.Runtime.Register("ru/selreto/proto/PcscCall$GetStatusChangeCallOrBuilder", DoNotGenerateAcw = true)]
     internal partial class IGetStatusChangeCallOrBuilderInvoker : global::Java.Lang.Object, global::RU.Selreto.Proto.PcscCall.IGetStatusChangeCallOrBuilder
     {
         /// <summary>

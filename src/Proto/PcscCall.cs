@@ -144,7 +144,7 @@ namespace RU.Selreto.Proto
 		
 		// Metadata.xml XPath class reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall']/class[@name='PcscCall.Call']"
 		[global::Android.Runtime.Register ("ru/selreto/proto/PcscCall$Call", DoNotGenerateAcw=true)]
-		public sealed class Call : global::Xamarin.Protobuf.Lite.GeneratedMessageLite, global::RU.Selreto.Proto.PcscCall.ICallOrBuilder {
+		public sealed partial class Call : global::Xamarin.Protobuf.Lite.GeneratedMessageLite, global::RU.Selreto.Proto.PcscCall.ICallOrBuilder {
 			/// <summary>
 			/// Holds the method cache for this Java class. Every "name.signature" key used below is
 			/// resolved against it.
@@ -543,7 +543,7 @@ namespace RU.Selreto.Proto
 			
 			// Metadata.xml XPath class reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscCall']/class[@name='PcscCall.Call']/class[@name='PcscCall.Call.Builder']"
 			[global::Android.Runtime.Register ("ru/selreto/proto/PcscCall$Call$Builder", DoNotGenerateAcw=true)]
-			public sealed class Builder : global::Xamarin.Protobuf.Lite.GeneratedMessageLite.Builder, global::RU.Selreto.Proto.PcscCall.ICallOrBuilder {
+			public sealed partial class Builder : global::Xamarin.Protobuf.Lite.GeneratedMessageLite.Builder, global::RU.Selreto.Proto.PcscCall.ICallOrBuilder {
 				/// <summary>
 				/// The builder is a separate Java class with its own method cache. Its keys must
 				/// name PcscCall$Call$Builder signatures.

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace RU.Selreto.Proto {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscResult']"
-	[global::Android.Runtime.Register ("ru/selreto/proto/PcscResult", DoNotGenerateAcw=true)]
 	public sealed partial class PcscResult : global::Java.Lang.Object {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscResult.BeginTransactionResultOrBuilder']"

@@ -543,7 +543,6 @@ namespace RU.Selreto.Proto {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscResult']/class[@name='GetStatusChangeResult']/class[@name='Builder']"
-			[global::Android.Runtime.Register ("ru/selreto/proto/PcscResult$GetStatusChangeResult$Builder", DoNotGenerateAcw=true)]
 			public sealed partial class Builder : global::Xamarin.Protobuf.Lite.GeneratedMessageLite.Builder, IGetStatusChangeResultOrBuilder {
 				internal static new IntPtr class_ref {
 					get {

@@ -8,11 +8,9 @@ using Java.Lang;
 namespace RU.Selreto.Proto {
 
 // Metadata.xml XPath class reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscResult']"
-[global::Android.Runtime.Register("ru/selreto/proto/PcscResult", DoNotGenerateAcw=true)]
 public sealed partial class PcscResult : global::Java.Lang.Object {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscResult$GetStatusChangeResult']"
-	[global::Android.Runtime.Register("ru/selreto/proto/PcscResult$GetStatusChangeResult", DoNotGenerateAcw=true)]
 	public sealed partial class GetStatusChangeResult : global::Xamarin.Protobuf.Lite.GeneratedMessageLite, global::RU.Selreto.Proto.PcscResult.IGetStatusChangeResultOrBuilder {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='ru.selreto.proto']/class[@name='PcscResult$GetStatusChangeResult.Builder']"

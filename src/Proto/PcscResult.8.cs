@@ -83,7 +83,7 @@ namespace RU.Selreto.Proto
             static IntPtr Validate(IntPtr handle)
             {
                 if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref)) {
-                    throw new global::System.InvalidCastException (   $"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{ "ru.selreto.proto.PcscResult.ResultOrBuilder" }'.");
+                    throw new global::System.InvalidCastException (   $"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{ "ru.selreto.proto.PcscResult.ResultOrBuilder" }'.");
                 }
                 return handle;
             }

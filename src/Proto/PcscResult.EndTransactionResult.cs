@@ -228,7 +228,7 @@ namespace RU.Selreto.Proto {
 				/// </summary>
 				internal Builder (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-				public bool HasResult {
+				public unsafe bool HasResult {
 					[global::Android.Runtime.Register ("hasResult", "()Z", "")]
 					get {
 						const string __id = "hasResult.()Z";
@@ -241,7 +241,7 @@ namespace RU.Selreto.Proto {
 					}
 				}
 
-				public int Result {
+				public unsafe int Result {
 					[global::Android.Runtime.Register ("getResult", "()I", "")]
 					get {
 						const string __id = "getResult.()I";

@@ -45,7 +45,7 @@ namespace RU.Selreto.Proto {
 			/// This tells an attribute that was set apart from one left at its default. Attribute
 			/// alone cannot, because an unset field reads as an empty ByteString.
 			/// </summary>
-			public bool HasAttribute {
+			public unsafe bool HasAttribute {
 				[global::Android.Runtime.Register ("hasAttribute", "()Z", "")]
 				get {
 					const string __id = "hasAttribute.()Z";
@@ -56,7 +56,7 @@ namespace RU.Selreto.Proto {
 				}
 			}
 
-			public global::Xamarin.Protobuf.Lite.ByteString Attribute {
+			public unsafe global::Xamarin.Protobuf.Lite.ByteString Attribute {
 				[global::Android.Runtime.Register ("getAttribute", "()Lcom/google/protobuf/ByteString;", "")]
 				get {
 					const string __id = "getAttribute.()Lcom/google/protobuf/ByteString;";
@@ -111,7 +111,7 @@ namespace RU.Selreto.Proto {
 			/// This separates a result explicitly set to 0 from one never set. Result alone returns
 			/// 0 in both cases.
 			/// </summary>
-			public bool HasResult {
+			public unsafe bool HasResult {
 				[global::Android.Runtime.Register ("hasResult", "()Z", "")]
 				get {
 					const string __id = "hasResult.()Z";
@@ -122,7 +122,7 @@ namespace RU.Selreto.Proto {
 				}
 			}
 
-			public int Result {
+			public unsafe int Result {
 				[global::Android.Runtime.Register ("getResult", "()I", "")]
 				get {
 					const string __id = "getResult.()I";

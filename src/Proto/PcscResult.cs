@@ -510,7 +510,7 @@ namespace RU.Selreto.Proto
             /// it so that a managed exception is passed on to Java instead of crossing the native
             /// boundary unhandled.
             /// </summary>
-            static global::Delegate GetGetResultHandler ()
+            static global::System.Delegate GetGetResultHandler ()
             {
                 if (cb_getResult == null)
                     cb_getResult = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetResult);
@@ -535,7 +535,7 @@ namespace RU.Selreto.Proto
             }
 
 #pragma warning disable 0169
-            static global::Delegate GetGetDefaultInstanceForTypeHandler ()
+            static global::System.Delegate GetGetDefaultInstanceForTypeHandler ()
             {
                 if (cb_getDefaultInstanceForType == null)
                     cb_getDefaultInstanceForType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDefaultInstanceForType);
@@ -563,7 +563,7 @@ namespace RU.Selreto.Proto
             /// <summary>
             /// Same once-only delegate creation as the other handlers.
             /// </summary>
-            static global::Delegate GetIsInitializedHandler ()
+            static global::System.Delegate GetIsInitializedHandler ()
             {
                 if (cb_isInitialized == null)
                     cb_isInitialized = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsInitialized);
@@ -613,10 +613,10 @@ namespace RU.Selreto.Proto
             /// The delegates are static, so each callback delegate is created once and shared by
             /// every invoker.
             /// </summary>
-            static global::Delegate? cb_hasResult;
-            static global::Delegate? cb_getResult;
-            static global::Delegate? cb_getDefaultInstanceForType;
-            static global::Delegate? cb_isInitialized;
+            static global::System.Delegate? cb_hasResult;
+            static global::System.Delegate? cb_getResult;
+            static global::System.Delegate? cb_getDefaultInstanceForType;
+            static global::System.Delegate? cb_isInitialized;
 
             /// <summary>
             /// The method IDs are per-instance cache slots. Each starts at zero and is filled on
