@@ -220,6 +220,7 @@ namespace Java.Interop
 
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference ((IntPtr) Get (Jni.Kind.Object, encodedMember, self));
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (Jni.Kind.Int, encodedMember, self);
+		public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get (Jni.Kind.Long, encodedMember, self);
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (Jni.Kind.Object, encodedMember, self, (long) value.Handle);
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (Jni.Kind.Int, encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (Jni.Kind.Boolean, encodedMember, self, value ? 1 : 0);

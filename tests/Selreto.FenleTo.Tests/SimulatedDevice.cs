@@ -36,3 +36,35 @@ namespace Selreto.FenleTo.Tests
 		public static void RemoveCard (IPcscReader target) => reader.InstanceMethods.InvokeVirtualVoidMethod ("removeCard.()V", target, null);
 	}
 }
+
+namespace Selreto.FenleTo.Tests
+{
+	/// <summary>
+	/// The host's part for Observable: a Java Observer to hand to it. The library's only Observer is the one each
+	/// ReaderStateMonitor subscribes with; the runtime makes a monitor and reads that observer and the count of
+	/// notifications it took.
+	/// </summary>
+	sealed unsafe class MonitorObserver
+	{
+		static readonly JniPeerMembers monitor = new XAPeerMembers ("ru/selreto/fenleto/reader/state/ReaderStateMonitor", typeof (RU.Selreto.Fenleto.Reader.State.ReaderStateMonitor));
+		static readonly JniPeerMembers function = new XAPeerMembers ("java/util/function/Function", typeof (Java.Lang.Object), true);
+
+		readonly RU.Selreto.Fenleto.Reader.State.ReaderStateMonitor peer;
+
+		public MonitorObserver ()
+		{
+			// The state source is never asked: this monitor only counts notifications.
+			var source = function.StaticMethods.InvokeObjectMethod ("identity.()Ljava/util/function/Function;", null);
+			var arg = new JniArgumentValue (source.Handle);
+			var r = monitor.InstanceMethods.StartCreateInstance ("(Ljava/util/function/Function;)V", typeof (RU.Selreto.Fenleto.Reader.State.ReaderStateMonitor), &arg);
+			peer = Java.Lang.Object.GetObject<RU.Selreto.Fenleto.Reader.State.ReaderStateMonitor> (r.Handle, JniHandleOwnership.TransferLocalRef)!;
+			monitor.InstanceMethods.FinishCreateInstance ("(Ljava/util/function/Function;)V", peer, &arg);
+			JNIEnv.DeleteLocalRef (source.Handle);
+			Observer = Java.Lang.Object.GetObject<RU.Selreto.Fenleto.Reader.State.IObserver> (monitor.InstanceFields.GetObjectValue ("mObserver.Lru/selreto/fenleto/reader/state/Observer;", peer).Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		public RU.Selreto.Fenleto.Reader.State.IObserver Observer { get; }
+
+		public long Notifications => monitor.InstanceFields.GetInt64Value ("mEventGeneration.J", peer);
+	}
+}
