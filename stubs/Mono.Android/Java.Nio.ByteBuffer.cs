@@ -47,6 +47,15 @@ namespace Java.Nio
 			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 		}
 
+		/// <summary>Turns a filled buffer to reading: the limit goes to the position, the position to 0.</summary>
+		[Register ("flip", "()Ljava/nio/ByteBuffer;", "")]
+		public unsafe global::Java.Nio.ByteBuffer? Flip ()
+		{
+			const string __id = "flip.()Ljava/nio/ByteBuffer;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Nio.ByteBuffer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
 		[Register ("get", "([B)Ljava/nio/ByteBuffer;", "")]
 		public unsafe global::Java.Nio.ByteBuffer? Get (byte[]? dst)
 		{
