@@ -74,6 +74,35 @@ namespace Selreto.FenleTo.Tests
 			Assert.Equal (PcscErrorCodes.ScardECancelled.Value, e.ErrorCode);
 		}
 
+		/// <summary>Reaches the protected members of the device's reader manager, as a subclass would.</summary>
+		sealed class ManagerAccess : DefaultPcscReaderManager
+		{
+			public ManagerAccess (System.IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+			public void Add (IPcscReader reader) => AddReader ((Java.Lang.Object) reader);
+			public void Remove (Java.Util.Functions.IPredicate which) => RemoveReaders (which);
+		}
+
+		[Fact]
+		public void ManagedReadersAreListedAndAnnouncedByPlugAndPlay ()
+		{
+			var access = SimulatedDevice.DeviceManager<ManagerAccess> ();
+			var pnp = new JavaDictionary<string, Java.Lang.Integer> { [PnpNotifier.ReaderName] = new Java.Lang.Integer (PcscConstants.ScardStateUnaware) };
+			var found = new JavaDictionary<string, ReaderState> ();
+			manager.GetStatusChange (pnp, found, 0, 6);
+			int before = found [PnpNotifier.ReaderName].State & ~PcscConstants.ScardStateChanged;
+
+			var extra = SimulatedDevice.NewReader ("Extra Reader");
+			access.Add (extra);
+			Assert.Contains ("Extra Reader 00 00", manager.ReadersNames);
+			pnp [PnpNotifier.ReaderName] = new Java.Lang.Integer (before);
+			manager.GetStatusChange (pnp, found, 1000, 6);
+			Assert.NotEqual (before >> 16, found [PnpNotifier.ReaderName].State >> 16);
+
+			access.Remove (SimulatedDevice.IsEqual (extra));
+			Assert.DoesNotContain ("Extra Reader 00 00", manager.ReadersNames);
+			Assert.Contains (Name, manager.ReadersNames);
+		}
+
 		[Fact]
 		public void UnknownReaderNameFails ()
 		{

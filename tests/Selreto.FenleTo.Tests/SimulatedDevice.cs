@@ -31,6 +31,23 @@ namespace Selreto.FenleTo.Tests
 			}
 		}
 
+		/// <summary>The device's reader manager (a DefaultPcscReaderManager), wrapped in the managed type given.</summary>
+		public static T DeviceManager<T> () where T : DefaultPcscReaderManager
+		{
+			var members = new XAPeerMembers ("ru/selreto/fenleto/reader/sim/SimulatedPcscReaderManager", typeof (DefaultPcscReaderManager));
+			var r = members.StaticMethods.InvokeObjectMethod ("getInstance.()Lru/selreto/fenleto/reader/sim/SimulatedPcscReaderManager;", null);
+			return (T) System.Activator.CreateInstance (typeof (T), r.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		/// <summary>java.util.function.Predicate.isEqual: the predicate that holds for this object only.</summary>
+		public static Java.Util.Functions.IPredicate IsEqual (Java.Lang.Object value)
+		{
+			var predicate = new XAPeerMembers ("java/util/function/Predicate", typeof (Java.Lang.Object), true);
+			var arg = new JniArgumentValue (value);
+			var r = predicate.StaticMethods.InvokeObjectMethod ("isEqual.(Ljava/lang/Object;)Ljava/util/function/Predicate;", &arg);
+			return Java.Lang.Object.GetObject<Java.Util.Functions.IPredicate> (r.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
 		public static void InsertCard (IPcscReader target) => reader.InstanceMethods.InvokeVirtualVoidMethod ("insertCard.()V", target, null);
 
 		public static void RemoveCard (IPcscReader target) => reader.InstanceMethods.InvokeVirtualVoidMethod ("removeCard.()V", target, null);
