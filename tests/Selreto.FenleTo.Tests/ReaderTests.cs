@@ -73,6 +73,38 @@ namespace Selreto.FenleTo.Tests
 		}
 
 		[Fact]
+		public void HandlesTransmitHoldTransactionsAndSeeAnotherHandlesReset ()
+		{
+			var manager = new AllPcscReaderManagerImpl ();
+			string name = manager.ReadersNames [0];
+			var first = manager.Open (name, ShareMode.Shared, PcscConstants.ScardProtocolAny)!;
+			var second = manager.Open (name, ShareMode.Shared, PcscConstants.ScardProtocolAny)!;
+			var reader = (AbstractPcscReader) manager.GetReader (name);
+			RU.Selreto.Fenleto.Handle.IHandle? resetBy = null;
+			System.EventHandler<IPcscReader.ReaderResetEventArgs> onReset = (sender, e) => resetBy = e.P1;
+			reader.ReaderReset += onReset;
+			try {
+				var sent = first.Transmit (Apdu.T1 (0x00, 0x99, 0x00, 0x00), new ScardIoRequest (PcscConstants.ScardProtocolT1))!;
+				Assert.Equal (Hex ("6D00"), Bytes (sent.Buffer));
+				Assert.Equal (PcscConstants.ScardProtocolT1, sent.ReceivedPci!.Protocol);
+
+				first.BeginTransaction ();
+				var held = Assert.ThrowsAny<ApiException> (() => second.Transmit (Apdu.T1 (0x00, 0x99, 0x00, 0x00), new ScardIoRequest (PcscConstants.ScardProtocolT1)));
+				Assert.Equal (PcscErrorCodes.ScardESharingViolation.Value, held.ErrorCode);
+				first.EndTransaction (Disposition.Type.LeaveCard);
+
+				first.Reconnect (Disposition.Type.ResetCard, ShareMode.Shared, PcscConstants.ScardProtocolAny);
+				Assert.Same (first, resetBy);
+				var reset = Assert.ThrowsAny<ApiException> (() => second.Transmit (Apdu.T1 (0x00, 0x99, 0x00, 0x00), new ScardIoRequest (PcscConstants.ScardProtocolT1)));
+				Assert.Equal (PcscErrorCodes.ScardWResetCard.Value, reset.ErrorCode);
+			} finally {
+				reader.ReaderReset -= onReset;
+				first.Close (Disposition.Type.LeaveCard);
+				second.Close (Disposition.Type.LeaveCard);
+			}
+		}
+
+		[Fact]
 		public void UnknownShareModeOrDispositionValueFails ()
 		{
 			Assert.Same (ShareMode.Exclusive, ShareMode.FromValue (PcscConstants.ScardShareExclusive));
