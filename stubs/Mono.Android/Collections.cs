@@ -94,7 +94,7 @@ namespace Android.Runtime
 			return JNIEnv.ToLocalJniHandle (copy);
 		}
 
-		unsafe IntPtr Call (string member, object? a = null, object? b = null, int count = 0)
+		unsafe IntPtr Call (string member, object? a = null, object? b = null)
 		{
 			IntPtr la = JavaConvert.ToLocal (a), lb = JavaConvert.ToLocal (b);
 			try {

@@ -67,7 +67,8 @@ namespace Android.Runtime
 			}
 		}
 
-		static void Release (IntPtr value, JniHandleOwnership transfer)
+		/// <summary>Deletes the reference that <paramref name="transfer"/> hands over, if any.</summary>
+		internal static void Release (IntPtr value, JniHandleOwnership transfer)
 		{
 			if ((transfer & ~JniHandleOwnership.DoNotRegister) == JniHandleOwnership.TransferLocalRef)
 				Jni.DeleteLocalRef (value);

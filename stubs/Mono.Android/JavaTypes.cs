@@ -186,10 +186,7 @@ namespace Android.Runtime
 			if (handle == IntPtr.Zero)
 				return null;
 			if (FindPeer (handle, target) is IJavaObject existing) {
-				if ((transfer & ~JniHandleOwnership.DoNotRegister) == JniHandleOwnership.TransferLocalRef)
-					Jni.DeleteLocalRef (handle);
-				else if ((transfer & ~JniHandleOwnership.DoNotRegister) == JniHandleOwnership.TransferGlobalRef)
-					Jni.DeleteGlobalRef (handle);
+				JNIEnv.Release (handle, transfer);
 				return existing;
 			}
 			Type type = ResolveType (handle, target);
